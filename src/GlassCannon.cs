@@ -37,7 +37,7 @@ public class GlassCannon : SimpleCard
             },
             new CardInfoStat()
             {
-                 positive = true,
+                 positive = false,
                  stat = "Health",
                  amount = "-90%",
                  simepleAmount = CardInfoStat.SimpleAmount.aLotLower

@@ -28,7 +28,7 @@ public class Minigun : SimpleCard
             new CardInfoStat()
             {
                  // Damage 0.1 shows as -90%, since 1 - 0.1 = 0.9. Bullet speed 1.5 shows as +50%.
-                 positive = true,
+                 positive = false,
                  stat = "Damage",
                  amount = "-90%",
                  simepleAmount = CardInfoStat.SimpleAmount.aLotLower

@@ -25,8 +25,7 @@ public class Smoking : SimpleCard
         Stats = new CardInfoStat[] {
             new CardInfoStat()
             {
-                 // This flag is shown as positive even though the change lowers health.
-                 positive = true,
+                 positive = false,
                  stat = "Health",
                  amount = "-80%",
                  simepleAmount = CardInfoStat.SimpleAmount.aHugeAmountOf

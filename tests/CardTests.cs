@@ -27,6 +27,7 @@ public class CardTests
     public void SmokingSetsHealth()
     {
         Assert.Equal(0.2f, CardRegistry.GetCard<Smoking>().GetComponent<CharacterStatModifiers>().health);
+        Assert.False(CardRegistry.GetCard<Smoking>().cardStats[0].positive);
     }
 
     [Fact]
@@ -35,12 +36,15 @@ public class CardTests
         var card = CardRegistry.GetCard<GlassCannon>();
         Assert.Equal(50f, card.GetComponent<Gun>().damage);
         Assert.Equal(0.1f, card.GetComponent<CharacterStatModifiers>().health);
+        Assert.True(card.cardStats[0].positive);
+        Assert.False(card.cardStats[1].positive);
     }
 
     [Fact]
     public void MinigunSetsItsGun()
     {
         var gun = CardRegistry.GetCard<Minigun>().GetComponent<Gun>();
+        Assert.False(CardRegistry.GetCard<Minigun>().cardStats[0].positive);
         Assert.Equal(0.1f, gun.damage);
         Assert.Equal(1.5f, gun.projectileSpeed);
         Assert.Equal(100, gun.ammo);
