@@ -12,7 +12,7 @@ using ModdingUtils.Utils;
 [BepInDependency("com.willis.rounds.unbound", BepInDependency.DependencyFlags.HardDependency)]
 [BepInDependency("com.willis.rounds.modsplus", BepInDependency.DependencyFlags.HardDependency)]
 [BepInDependency("root.rarity.lib", BepInDependency.DependencyFlags.HardDependency)]
-[BepInPlugin(ModId, ModName, "0.0.1")]
+[BepInPlugin(ModId, ModName, ModVersion)]
 [BepInProcess("Rounds.exe")]
 public class VallaBexPlugin : BaseUnityPlugin
 {
