@@ -47,9 +47,9 @@ public static class CardRegistry
     /// <summary>
     /// Same lookup as GetCard&lt;T&gt;, for callers that only have a Type at runtime.
     /// </summary>
-    public static CardInfo GetCard(Type T)
+    public static CardInfo GetCard(Type type)
     {
-        if (storedCardInfo.TryGetValue(T, out var c))
+        if (storedCardInfo.TryGetValue(type, out var c))
         {
             return c;
         }
